@@ -131,14 +131,14 @@ namespace EPPkrn
             // If the interval in the registry was shortened, clamp the running countdown to the
             // new length. For example, with the default of "10" minutes the limit is 600 seconds,
             // so the initial 3600 drops to 600 on the first tick.
-            if (secondsToSyncSOLVEREN > (60 * Int32.Parse(Util.getFromReg("SyncIntervalSOLVEREN", "10"))))
-                secondsToSyncSOLVEREN = (60 * Int32.Parse(Util.getFromReg("SyncIntervalSOLVEREN", "10")));
+            if (secondsToSyncSOLVEREN > (60 * Int32.Parse(Util.getFromReg("SyncIntervalESET", "10"))))
+                secondsToSyncSOLVEREN = (60 * Int32.Parse(Util.getFromReg("SyncIntervalESET", "10")));
             // This is a post-decrement, so the check sees the value before it is reduced. When it
             // reaches zero, the countdown goes back to the full interval and a REFRESHESET signal
             // is queued to this service. That signal is handled by the signal switch below.
             if (secondsToSyncSOLVEREN-- <= 0)
             {
-                secondsToSyncSOLVEREN = (60 * Int32.Parse(Util.getFromReg("SyncIntervalSOLVEREN", "10")));
+                secondsToSyncSOLVEREN = (60 * Int32.Parse(Util.getFromReg("SyncIntervalESET", "10")));
                 queueSync("SOLVEREN");
             }
 
@@ -186,14 +186,14 @@ namespace EPPkrn
                             if (!FQDN.Equals(""))
                             {
                                 // The version is read from a per-server key named after the FQDN.
-                                // An empty version gives the plain "SOLVEREN" channel folder.
+                                // An empty version gives the plain "ESET" channel folder.
                                 string Version = Util.getFromReg(FQDN + " Version");
                                 Util.logToGUI("Will refresh from SOLVEREN Server at FQDN: [" + FQDN + "], version: " + Version);
                                 // The target server is handed to the sync exe through the
                                 // registry, so this value must be written before refresh runs.
                                 // Servers are processed one at a time in list order.
                                 Util.setToReg("EPPesetArg2", FQDN);
-                                refresh("SOLVEREN" + Version);
+                                refresh("ESET" + Version);
                             }
                         Util.Dbg("Restarting timer");
                         inputQueueTimer.Start();
@@ -201,7 +201,7 @@ namespace EPPkrn
 
                     // A manual SOLVEREN request also restarts the scheduled countdown, so the
                     // scheduled sync does not follow right after it.
-                    secondsToSyncSOLVEREN = (60 * Int32.Parse(Util.getFromReg("SyncIntervalSOLVEREN", "10")));
+                    secondsToSyncSOLVEREN = (60 * Int32.Parse(Util.getFromReg("SyncIntervalESET", "10")));
                     Util.sendSig("COUNTDOWNESET", "GUI", 50, secondsToSyncSOLVEREN.ToString());
                     break;
                 case "REFRESHAUTOTASK":
@@ -421,7 +421,7 @@ namespace EPPkrn
             {
                 // Registry cleanup errors are swallowed so that the rest of the fresh-install work
                 // still runs.
-                Util.deleteFromReg("SyncSOLVEREN");
+                Util.deleteFromReg("SyncESET");
                 Util.deleteFromReg("SyncPSA");
                 Util.deleteFromReg("ERA Servers");
                 Util.deleteFromReg("PSA Username");
@@ -472,7 +472,7 @@ namespace EPPkrn
             }
 
             // The sync markers are reset to "0" after the old database is removed.
-            Util.setToReg("SyncSOLVEREN", "0");
+            Util.setToReg("SyncESET", "0");
             Util.setToReg("SyncPSA", "0");
 
             // PSA is the lower-case registry value here, so this runs the PSA sync exe, such as
@@ -527,12 +527,11 @@ namespace EPPkrn
             estat.Client_solveren_count = totalSeats;
             Util.Dbg("Total Seats: " + totalSeats);
 
-            // ERA Servers is a '|' separated list that defaults to "|". For example,
-            // "|a.example|b.example" splits into 3 parts, and subtracting one for the empty part
-            // gives 2 servers.
+            // ERA Servers is a '|' separated list kept as "|a.example|b.example|" and defaulting
+            // to "|". The empty parts from the bars are not counted.
             string ERAServers = Util.getFromReg("ERA Servers", "|");
             string[] ERAApple = ERAServers.Split('|');
-            int serverCount = ERAApple.Count()-1; // beware, the last server is preceeded by a |, so it results in an empty string
+            int serverCount = ERAApple.Count(x => x != "");
             Util.setToReg("Total ERA servers", serverCount + "");
             estat.Server_count = serverCount;
             Util.Dbg("Server count: " + serverCount);
@@ -568,9 +567,9 @@ namespace EPPkrn
             else
                 CallProcess(s, "/Download");
 
-            // Only a channel that is exactly "solveren" when lower-cased sends SyncESETdone. Every
-            // other channel sends SyncPSAdone.
-            if (s.ToLower() == "solveren")
+            // A server channel ("ESET" plus the version) sends SyncESETdone. Every other channel
+            // sends SyncPSAdone.
+            if (s.StartsWith("ESET"))
                 Util.sendSig("SyncESETdone", "GUI", 100);
             else
                 Util.sendSig("SyncPSAdone", "GUI", 100);
@@ -590,16 +589,19 @@ namespace EPPkrn
             startInfo.CreateNoWindow = true;
             startInfo.ErrorDialog = false;
             startInfo.WorkingDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86) + @"\ESET\SOLVEREN PSA Plug-in";
-            // SOLVEREN channels carry the server version in their name. Each version has its own
+            // ESET channels carry the server version in their name. Each version has its own
             // subfolder, which becomes both the working directory and the location of the exe.
-            if (s.StartsWith("SOLVEREN"))
+            if (s.StartsWith("ESET"))
             {
                 startInfo.WorkingDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86) + @"\ESET\SOLVEREN PSA Plug-in\" + s;
             }
             // The channel is lower-cased to build the exe name. For example, "Autotask" gives
-            // EPPautotask.exe in the install folder. A "SOLVEREN" channel with a version suffix,
-            // such as "SOLVEREN6", gives SOLVEREN6\EPPsolveren6.exe.
+            // EPPautotask.exe in the install folder. An "ESET" channel with a version suffix,
+            // such as "ESET6.2", gives ESET6.2\EPPeset6.2.exe.
             startInfo.FileName = startInfo.WorkingDirectory + @"\EPP" + s.ToLower() + ".exe";
+            // Process.Start takes no backslash paths off Windows, where the separator differs.
+            startInfo.WorkingDirectory = startInfo.WorkingDirectory.Replace('\\', Path.DirectorySeparatorChar);
+            startInfo.FileName = startInfo.FileName.Replace('\\', Path.DirectorySeparatorChar);
             startInfo.Arguments = arg;
 
             Util.Dbg(String.Format("process: {0}, args: {1}, WD: {2}, filename: {3}", s, arg, startInfo.WorkingDirectory, startInfo.FileName));

@@ -36,9 +36,15 @@ namespace EPP.Tests
         {
             string to = Path.Combine(Dir, folder);
             Directory.CreateDirectory(to);
-            foreach (string f in Directory.GetFiles(Path.Combine(Repo, project, "bin", Path.GetFileName(Path.GetDirectoryName(Bin)), "net48")))
+            foreach (string f in Directory.GetFiles(Path.GetDirectoryName(Built(project, exe))))
                 File.Copy(f, Path.Combine(to, Path.GetFileName(f).Replace(exe, newName)));
             return Path.Combine(to, newName);
+        }
+
+        // A program as the build left it, in the same configuration as the tests.
+        public static string Built(string project, string exe)
+        {
+            return Path.Combine(Repo, project, "bin", Path.GetFileName(Path.GetDirectoryName(Bin)), "net48", exe);
         }
 
         public static int Run(string exe, string args)
