@@ -11,6 +11,7 @@ using System.Threading;
 using System.Drawing;
 using Microsoft.Win32;
 using EPPcore;
+using EPPeset;
 
 namespace EPPgui
 {
@@ -290,6 +291,7 @@ namespace EPPgui
             {
                 String url = "https://" + server + "/era/webconsole/";
                 Util.logToGUI("Web browser at " + url);
+                System.Diagnostics.Process.Start(url);
             }
             else
             {

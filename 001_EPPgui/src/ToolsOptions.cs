@@ -267,6 +267,7 @@ namespace EPPgui
                 // For example, connectwise gives InstallDir + "\EPPconnectwise.exe" and target
                 // "EPPCONNECTWISE".
                 si.FileName = Util.getFromReg("InstallDir", "") + "\\EPP" + psa + ".exe";
+                si.FileName = si.FileName.Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 si.Arguments = "/TestConnection";
 
                 Process.Start(si);

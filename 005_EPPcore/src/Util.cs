@@ -177,11 +177,11 @@ CREATE TABLE IF NOT EXISTS esetProduct (name TEXT PRIMARY KEY, psaServiceID TEXT
 CREATE TABLE IF NOT EXISTS esetEndpoint (uuid TEXT, name TEXT, hostName TEXT, macAddress TEXT, ipAddress TEXT, lastConnected TEXT, lastThreat TEXT, lastThreatDate TEXT, serverID TEXT, groupID TEXT, productName TEXT, UNIQUE (serverID, groupID, uuid));
 CREATE TABLE IF NOT EXISTS esetReport (reportedOn TEXT, serverFQDN TEXT, groupName TEXT, productName TEXT, seatCount INTEGER, contractID TEXT, serviceID TEXT);
 CREATE TABLE IF NOT EXISTS signal (id INTEGER PRIMARY KEY AUTOINCREMENT, queue TEXT, sig TEXT, priority INTEGER, value TEXT, sentOn TEXT DEFAULT (datetime()));
-CREATE TABLE IF NOT EXISTS psaContract (id TEXT PRIMARY KEY, name TEXT);
-CREATE TABLE IF NOT EXISTS psaService (id TEXT PRIMARY KEY, name TEXT);
-CREATE TABLE IF NOT EXISTS psaPriority (id TEXT PRIMARY KEY, name TEXT);
-CREATE TABLE IF NOT EXISTS psaTransaction (postedOn TEXT, contractID TEXT, serviceID TEXT, quantity INTEGER, note TEXT);
-CREATE TABLE IF NOT EXISTS psaTicket (id TEXT PRIMARY KEY, createdOn TEXT, contractID TEXT, priority TEXT, title TEXT);
+CREATE TABLE IF NOT EXISTS psaContracts (id TEXT PRIMARY KEY, name TEXT);
+CREATE TABLE IF NOT EXISTS psaServices (id TEXT PRIMARY KEY, name TEXT);
+CREATE TABLE IF NOT EXISTS psaPriorities (id TEXT PRIMARY KEY, name TEXT);
+CREATE TABLE IF NOT EXISTS psaTransactions (postedOn TEXT, contractID TEXT, serviceID TEXT, quantity INTEGER, note TEXT);
+CREATE TABLE IF NOT EXISTS psaTickets (id TEXT PRIMARY KEY, createdOn TEXT, contractID TEXT, priority TEXT, title TEXT);
 CREATE VIEW IF NOT EXISTS solverenEndpoint AS SELECT * FROM esetEndpoint;
 CREATE VIEW IF NOT EXISTS solverenGroup AS SELECT * FROM esetGroup;
 ";

@@ -58,7 +58,7 @@ namespace EPPpsa
                     break;
                 case "/REFRESH":
                     load(psa);
-                    new SQLiteCommand("INSERT INTO psaTransaction (postedOn,contractID,serviceID,quantity,note) " +
+                    new SQLiteCommand("INSERT INTO psaTransactions (postedOn,contractID,serviceID,quantity,note) " +
                         "SELECT datetime(), contractID, serviceID, seatCount, groupName || ' - ' || productName FROM esetReport " +
                         "WHERE contractID <> '' AND serviceID <> ''", Util.dbOpen()).ExecuteNonQuery();
                     break;
@@ -67,12 +67,12 @@ namespace EPPpsa
 
         static void load(string psa)
         {
-            foreach (string table in new[] { "Contract", "Service", "Priority" })
-                foreach (XElement e in data.Elements(table.ToLower()))
-                    new SQLiteCommand("INSERT OR REPLACE INTO psa" + table + " (id,name) values (@0,@1)", Util.dbOpen())
+            foreach (string[] t in new[] { new[] { "Contracts", "contract" }, new[] { "Services", "service" }, new[] { "Priorities", "priority" } })
+                foreach (XElement e in data.Elements(t[1]))
+                    new SQLiteCommand("INSERT OR REPLACE INTO psa" + t[0] + " (id,name) values (@0,@1)", Util.dbOpen())
                         .addParams((string)e.Attribute("id"), (string)e.Attribute("name")).ExecuteNonQuery();
             foreach (XElement e in data.Elements("ticket"))
-                new SQLiteCommand("INSERT OR REPLACE INTO psaTicket (id,createdOn,contractID,priority,title) values (@0,@1,@2,@3,@4)", Util.dbOpen())
+                new SQLiteCommand("INSERT OR REPLACE INTO psaTickets (id,createdOn,contractID,priority,title) values (@0,@1,@2,@3,@4)", Util.dbOpen())
                     .addParams((string)e.Attribute("id"), (string)e.Attribute("createdOn"), (string)e.Attribute("contract"), (string)e.Attribute("priority"), (string)e.Attribute("title")).ExecuteNonQuery();
             Util.logToGUI(psa + ": " + data.Elements("contract").Count() + " contract(s), " + data.Elements("service").Count() + " service(s), "
                 + data.Elements("priority").Count() + " priorities, " + data.Elements("ticket").Count() + " ticket(s)");

@@ -111,7 +111,7 @@ namespace EPP.Tests
             Assert.Equal("FALSE", Util.getFromReg("FreshInstall"));
             Assert.Equal("1.0.0", Util.getFromReg("EPPversion"));
             Assert.Equal("0", Util.getFromReg("SyncESET"));
-            Assert.Equal(3, Util.runSQLFillTable("select * from psaContract").Rows.Count);
+            Assert.Equal(3, Util.runSQLFillTable("select * from psaContracts").Rows.Count);
             Assert.Contains("LOG EPPversion Stored: 1.0.0", gui);
         }
 
