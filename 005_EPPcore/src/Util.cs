@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using Microsoft.Win32;
 using EPPeset;
 
@@ -21,37 +22,65 @@ namespace EPPcore
 
         /*********************************************************/
         // The key is opened and disposed on every call, so each process sees the others' writes.
+        // Mono keeps the key in a file that it writes anew on each change, and a process that reads
+        // it meanwhile finds it empty and may save that back, so the calls take turns: the
+        // processes through a lock on a file of their own, the threads of one process on regLock.
+        static readonly object regLock = new object();
+
+        static T withRegistry<T>(bool writable, Func<RegistryKey, T> use)
+        {
+            lock (regLock)
+            using (FileStream fs = new FileStream(Path.Combine(Path.GetTempPath(), "EPP.registry.lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
+            {
+                while (true)
+                {
+                    try
+                    {
+                        fs.Lock(0, 1);
+                        break;
+                    }
+                    catch (IOException)
+                    {
+                        Thread.Sleep(10);
+                    }
+                }
+                using (RegistryKey key = writable ? Registry.LocalMachine.CreateSubKey(regKeyPath) : Registry.LocalMachine.OpenSubKey(regKeyPath))
+                {
+                    return use(key);
+                }
+            }
+        }
+
         public static string getFromReg(string name, string def = "")
         {
-            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(regKeyPath))
+            return withRegistry(false, key =>
             {
                 object val = key == null ? null : key.GetValue(name);
                 return val == null ? def : val.ToString();
-            }
+            });
         }
 
         public static void setToReg(string name, string value)
         {
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(regKeyPath))
+            withRegistry(true, key =>
             {
                 key.SetValue(name, value);
-            }
+                return true;
+            });
         }
 
         public static void deleteFromReg(string name)
         {
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(regKeyPath))
+            withRegistry(true, key =>
             {
                 key.DeleteValue(name, false);
-            }
+                return true;
+            });
         }
 
         public static List<String> getValueNames()
         {
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(regKeyPath))
-            {
-                return new List<String>(key.GetValueNames());
-            }
+            return withRegistry(true, key => new List<String>(key.GetValueNames()));
         }
 
         /*********************************************************/
