@@ -195,8 +195,10 @@ namespace EPPgui
         /*********************************************************/
         private void Autotask_FormClosing(Object eventSender, FormClosingEventArgs eventArgs)
         {
-            // Closing the main window ends the whole application.
-            Application.Exit();
+            // Closing the main window ends the whole application. Application.Exit closes the forms
+            // again, which would come back here without end under Mono.
+            if (eventArgs.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         /*********************************************************/
