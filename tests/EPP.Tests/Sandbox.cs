@@ -56,6 +56,15 @@ namespace EPP.Tests
             }
         }
 
+        public static int FreePort()
+        {
+            System.Net.Sockets.TcpListener l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
         public void Dispose()
         {
             try { Directory.Delete(Dir, true); } catch { }

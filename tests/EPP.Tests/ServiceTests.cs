@@ -24,7 +24,7 @@ namespace EPP.Tests
         {
             Environment.SetEnvironmentVariable("EPP_PSA_DATA", Path.Combine(Sandbox.Repo, "stubs/EPPpsa/sample.xml"));
             estatsDir = Path.Combine(box.Dir, "estats");
-            Assert.Equal(0, Sandbox.Run("bash", "\"" + Path.Combine(Sandbox.Repo, "stubs/install.sh") + "\" Autotask http://127.0.0.1:" + FreePort() + "/"));
+            Assert.Equal(0, Sandbox.Run("bash", "\"" + Path.Combine(Sandbox.Repo, "stubs/install.sh") + "\" Autotask http://127.0.0.1:" + Sandbox.FreePort() + "/"));
         }
 
         public void Dispose()
@@ -35,15 +35,6 @@ namespace EPP.Tests
                 if (!p.WaitForExit(10000)) p.Kill();
             }
             box.Dispose();
-        }
-
-        static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
 
         Process Start(string exe, string args, string dir)
