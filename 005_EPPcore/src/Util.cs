@@ -152,8 +152,9 @@ namespace EPPcore
         // Every caller gets a connection of its own; several processes share the file, so each waits for the others' locks.
         public static SQLiteConnection dbOpen()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(dbPath()));
-            SQLiteConnection conn = new SQLiteConnection("Data Source=" + dbPath() + ";BusyTimeout=30000");
+            string path = dbPath();
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            SQLiteConnection conn = new SQLiteConnection("Data Source=" + path + ";BusyTimeout=30000");
             conn.Open();
             return conn;
         }
