@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using EPPcore;
 using Xunit;
@@ -37,9 +35,9 @@ namespace EPP.Tests
             box.Dispose();
         }
 
-        Process Start(string exe, string args, string dir)
+        Process Start(string exe, string args, string dir, bool output = false)
         {
-            Process p = Process.Start(new ProcessStartInfo(exe, args) { UseShellExecute = false, WorkingDirectory = dir });
+            Process p = Process.Start(new ProcessStartInfo(exe, args) { UseShellExecute = false, WorkingDirectory = dir, RedirectStandardOutput = output });
             started.Add(p);
             return p;
         }
@@ -51,7 +49,9 @@ namespace EPP.Tests
 
         void StartEStats()
         {
-            Start("mono", "\"" + Sandbox.Built("stubs/EStatsServer", "EStatsServer.exe") + "\" " + new Uri(Util.getFromReg("ESTAT Server")).Port + " \"" + estatsDir + "\"", box.Dir);
+            // It says so once it listens.
+            Start("mono", "\"" + Sandbox.Built("stubs/EStatsServer", "EStatsServer.exe") + "\" " + new Uri(Util.getFromReg("ESTAT Server")).Port + " \"" + estatsDir + "\"", box.Dir, true)
+                .StandardOutput.ReadLine();
         }
 
         // Waits up to 60 seconds for a GUI signal ("SIG value") that matches, keeping all that came.
@@ -170,7 +170,6 @@ namespace EPP.Tests
         public void The_usage_report_gets_a_key_once_then_sends_seats_per_product()
         {
             StartEStats();
-            WaitFor(IsListening);
             Util.setToReg("FreshInstall", "FALSE");
             Util.setToReg("ERA Servers", "|era6.example.test|era5.example.test|");
             Util.setToReg("PSA Username", "psaadmin");
@@ -196,18 +195,6 @@ namespace EPP.Tests
             WaitForGUI(s => s == "LOG EStats Connection Failed");
             Assert.Equal("", Util.getFromReg("ESTAT Installation Key"));
             WaitForGUI(s => s.StartsWith("COUNTDOWNESET"));
-        }
-
-        bool IsListening()
-        {
-            try
-            {
-                using (TcpClient c = new TcpClient("127.0.0.1", new Uri(Util.getFromReg("ESTAT Server")).Port)) return true;
-            }
-            catch
-            {
-                return false;
-            }
         }
     }
 }
