@@ -233,7 +233,6 @@ namespace EPPgui
             this.syncToolStripMenuItem.Name = "syncToolStripMenuItem";
             this.syncToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
             this.syncToolStripMenuItem.Text = "&Sync";
-            this.syncToolStripMenuItem.Click += new System.EventHandler(this.allSync_Click);
             // 
             // mainMenuSyncPSA
             // 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Xml;
 using System.Xml.Linq;
 using System.Data.SQLite;
 using System.Data;
@@ -396,8 +397,8 @@ namespace EPPgui
             tabControlMain.SelectedTab = tabPageRefreshLog;
             Util.logToGUI("Manual Sync requested");
             // ESET is requested first, and PSA only if that request went out, so a missing ESET
-            // login stops both. This handler is also wired to the top-level Sync menu and to both
-            // "Both" items.
+            // login stops both. This handler is wired to both "Both" items; the top-level Sync menu
+            // only opens its dropdown.
             esetSync_Click(sender, e);
             if (esetSyncSucceeded)
             {
@@ -413,60 +414,66 @@ namespace EPPgui
         private void timer1_Tick(object sender, EventArgs e)
         {
             // The timer is stopped while draining, so the 500 ms interval counts from the end of a
-            // drain rather than from its start. It is restarted at the end.
+            // drain rather than from its start. It is restarted at the end, also when a handler
+            // throws.
             tiInputQueue.Stop();
-
-            Util.Heartbeat("GUI");
-
-            string remark="";
-            string val;
-            // Each tick drains every queued GUI signal. "EMPTYQUEUE" marks the end of the queue,
-            // and remark carries the payload of each signal.
-            for (val = Util.getSig("GUI", out remark); val != "EMPTYQUEUE"; val = Util.getSig("GUI", out remark))
+            try
             {
-                // A heartbeat is sent per message as well, so a long drain keeps refreshing the
-                // GUI heartbeat.
                 Util.Heartbeat("GUI");
-                switch (val.ToUpper())
+
+                string remark="";
+                string val;
+                // Each tick drains every queued GUI signal. "EMPTYQUEUE" marks the end of the queue,
+                // and remark carries the payload of each signal.
+                for (val = Util.getSig("GUI", out remark); val != "EMPTYQUEUE"; val = Util.getSig("GUI", out remark))
                 {
-                    case "LOG":
-                        // Lines are numbered with four digits, e.g. "0007 - text". The counter is
-                        // static and keeps counting after the log box is cleared.
-                        tbRefreshLog.AppendText(String.Format("{0:D4} - {1}\n", logLineNumber++, remark));
-                        Util.Dbg("<<" + remark);
-                        break;
-                    case "COUNTDOWNESET":
-                        tsSecondsToSyncESET.Text = "ESET Sync in " + dhms(remark);
-                        break;
-                    case "COUNTDOWNPSA":
-                        tsSecondsToSyncPSA.Text = "PSA Sync in " + dhms(remark);
-                        break;
-                    case "ESETSYNCINPROGRESS":
-                        tsSecondsToSyncESET.Text = "ESET Sync in progress";
-                        break;
-                    case "PSASYNCINPROGRESS":
-                        tsSecondsToSyncPSA.Text = "PSA Sync in progress";
-                        break;
-                    case "SYNCESETDONE":
-                        // The first ESET sync of this process triggers one PSA download; later
-                        // ESET syncs do not.
-                        if (!done1stPSAdownload)
-                        {
-                            // This uses the PSA name as stored in the registry, while the refresh
-                            // signal in psaSync_Click uses the upper-cased name.
-                            Util.sendSig("DOWNLOAD"+Util.getFromReg("PSA",""), "KRN", 10, "");
-                            done1stPSAdownload = true;
-                        }
-                        break;
-                    case "SYNCPSADONE":
-                        InstallGroupsAndProducts();
-                        break;
-                    default:
-                        Util.Dbg("Should take care of signal " + val);
-                        break;
+                    // A heartbeat is sent per message as well, so a long drain keeps refreshing the
+                    // GUI heartbeat.
+                    Util.Heartbeat("GUI");
+                    switch (val.ToUpper())
+                    {
+                        case "LOG":
+                            // Lines are numbered with four digits, e.g. "0007 - text". The counter is
+                            // static and keeps counting after the log box is cleared.
+                            tbRefreshLog.AppendText(String.Format("{0:D4} - {1}\n", logLineNumber++, remark));
+                            Util.Dbg("<<" + remark);
+                            break;
+                        case "COUNTDOWNESET":
+                            tsSecondsToSyncESET.Text = "ESET Sync in " + dhms(remark);
+                            break;
+                        case "COUNTDOWNPSA":
+                            tsSecondsToSyncPSA.Text = "PSA Sync in " + dhms(remark);
+                            break;
+                        case "ESETSYNCINPROGRESS":
+                            tsSecondsToSyncESET.Text = "ESET Sync in progress";
+                            break;
+                        case "PSASYNCINPROGRESS":
+                            tsSecondsToSyncPSA.Text = "PSA Sync in progress";
+                            break;
+                        case "SYNCESETDONE":
+                            // The first ESET sync of this process triggers one PSA download; later
+                            // ESET syncs do not.
+                            if (!done1stPSAdownload)
+                            {
+                                // This uses the PSA name as stored in the registry, while the refresh
+                                // signal in psaSync_Click uses the upper-cased name.
+                                Util.sendSig("DOWNLOAD"+Util.getFromReg("PSA",""), "KRN", 10, "");
+                                done1stPSAdownload = true;
+                            }
+                            break;
+                        case "SYNCPSADONE":
+                            InstallGroupsAndProducts();
+                            break;
+                        default:
+                            Util.Dbg("Should take care of signal " + val);
+                            break;
+                    }
                 }
             }
-            tiInputQueue.Start();
+            finally
+            {
+                tiInputQueue.Start();
+            }
         }
 
         private string dhms(string s)
@@ -671,10 +678,18 @@ namespace EPPgui
             }
             
             StringReader sr = new StringReader(settings);
-            // Malformed XML throws here, before any registry value is touched. The group, priority
-            // and product sections stay in xSettings and are applied later by
-            // InstallGroupsAndProducts.
-            xSettings = XElement.Parse(sr.ReadToEnd());
+            // Malformed XML is reported in the log and nothing is imported, before any registry
+            // value is touched. The group, priority and product sections stay in xSettings and
+            // are applied later by InstallGroupsAndProducts.
+            try
+            {
+                xSettings = XElement.Parse(sr.ReadToEnd());
+            }
+            catch (XmlException e)
+            {
+                Util.logToGUI("The settings could not be read: " + e.Message);
+                return;
+            }
 
             XElement elt = xSettings.Element("RegistryKeys");
             if (elt != null)
@@ -736,7 +751,8 @@ namespace EPPgui
                     // esetGroup matches no row and is skipped. Rows are matched on server FQDN
                     // plus group name, not on the UUID.
                     string qry = "update esetGroup set uuid=@2,description=@3,type=@4,contractID=@5,priority=@6,rank=@7 where serverFQDN=@0 and name=@1";
-                    using (SQLiteCommand cmd = new SQLiteCommand(qry, Util.dbOpen()))
+                    using (SQLiteConnection conn = Util.dbOpen())
+                    using (SQLiteCommand cmd = new SQLiteCommand(qry, conn))
                     {
                         // The values are listed in @0..@7 order.
                         cmd.addParams(new String[] { serverFQDN, groupName, groupUuid, groupDesc, groupType, contractID, priority, rank });
@@ -744,7 +760,10 @@ namespace EPPgui
                         {
                             cmd.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception e)
+                        {
+                            Util.logToGUI("Could not restore the mapping of group " + groupName + ": " + e.Message);
+                        }
                     }
                 }
             }
@@ -774,14 +793,18 @@ namespace EPPgui
                     }
                     catch { }
                     string qry = "update esetGroup set uuid=@2,description=@3,type=@4,contractID=@5,priority=@6,rank=@7 where serverFQDN=@0 and name=@1";
-                    using (SQLiteCommand cmd = new SQLiteCommand(qry, Util.dbOpen()))
+                    using (SQLiteConnection conn = Util.dbOpen())
+                    using (SQLiteCommand cmd = new SQLiteCommand(qry, conn))
                     {
                         cmd.addParams(new String[] { serverFQDN, groupName, groupUuid, groupDesc, groupType, contractID, priority, rank });
                         try
                         {
                             cmd.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception e)
+                        {
+                            Util.logToGUI("Could not restore the mapping of priority " + groupName + ": " + e.Message);
+                        }
                     }
                 }
             }
@@ -796,15 +819,21 @@ namespace EPPgui
                     string psaService = productEntry.Attribute("PSAservice").Value;
 
                     // Products are matched on name alone. A name with no row updates nothing, and
-                    // SQL errors are ignored.
+                    // SQL errors are logged.
                     string qry = "update esetProduct set psaServiceID=@1 where name=@0";
                     try
                     {
-                        SQLiteCommand cmd = new SQLiteCommand(qry, Util.dbOpen());
-                        cmd.addParams(new String[] { esetProduct, psaService });
-                        cmd.ExecuteNonQuery();
+                        using (SQLiteConnection conn = Util.dbOpen())
+                        using (SQLiteCommand cmd = new SQLiteCommand(qry, conn))
+                        {
+                            cmd.addParams(new String[] { esetProduct, psaService });
+                            cmd.ExecuteNonQuery();
+                        }
                     }
-                    catch { }
+                    catch (Exception e)
+                    {
+                        Util.logToGUI("Could not restore the mapping of product " + esetProduct + ": " + e.Message);
+                    }
                 }
             }
 

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -93,9 +94,22 @@ namespace EPPgui
             si.FileName = Path.Combine(Util.getFromReg("InstallDir", ""), "ESET" + comboBoxVersion.Text, "EPPeset" + comboBoxVersion.Text + ".exe");
             si.WorkingDirectory = Path.GetDirectoryName(si.FileName);
             si.Arguments = "/TestConnection";
-            Process.Start(si);
 
             string sig = "EMPTYQUEUE";
+            // A sync program that cannot be started, such as one of a version not installed,
+            // fails the test at once.
+            try
+            {
+                Process.Start(si).Dispose();
+            }
+            catch (Win32Exception ex)
+            {
+                Util.Dbg("Could not start " + si.FileName + ": " + ex.Message);
+                sig = "CONNECTIONFAILED";
+                // The request that no program will read is taken back, so a later test is not
+                // answered for it.
+                Util.getSig("EPPESET", out sigValue);
+            }
             while (sig == "EMPTYQUEUE")
             {
                 Thread.Sleep(100);

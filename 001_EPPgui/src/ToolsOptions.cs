@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.ComponentModel;
 using System.Xml.Linq;
 using EPPcore;
 using System.Data.SqlClient;
@@ -270,9 +271,20 @@ namespace EPPgui
                 si.FileName = si.FileName.Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 si.Arguments = "/TestConnection";
 
-                Process.Start(si);
-
                 string sig = "EMPTYQUEUE";
+                // A helper that cannot be started, such as a missing exe, fails the test at once.
+                try
+                {
+                    Process.Start(si).Dispose();
+                }
+                catch (Win32Exception ex)
+                {
+                    Util.Dbg("Could not start " + si.FileName + ": " + ex.Message);
+                    sig = "CONNECTIONFAILED";
+                    // The request that no program will read is taken back, so a later test is not
+                    // answered for it.
+                    Util.getSig("EPP" + psa.ToUpper(), out sigValue);
+                }
                 // Polls the GUICONNECTION queue until the helper posts something other than
                 // EMPTYQUEUE. This runs on the UI thread, so the form does not repaint until a
                 // reply arrives and only the wait cursor shows.

@@ -83,6 +83,9 @@ namespace EPPkrn
         private void estatsTick(object sender, ElapsedEventArgs e)
         {
             Util.Dbg("The estats timer (1h)");
+            // Reporting continues what StartEStat began, so nothing is sent before a PSA is set.
+            if (!EStatStarted)
+                return;
             if (reportSeatCountPerProduct2EStat(InstallationKey))
                 Util.Dbg("EStats Report transmitted");
             else
@@ -98,10 +101,22 @@ namespace EPPkrn
             // countdowns.
             if (PSA == "")
                 return;
+            // The timer is also stopped while the first-run tasks run, so a slow first run is not
+            // overlapped by later ticks that would start EStat a second time.
             if (firstRun)
             {
                 firstRun = false;
-                firstRunTasks();
+                Util.Dbg("Suspending timer");
+                inputQueueTimer.Stop();
+                try
+                {
+                    firstRunTasks();
+                }
+                finally
+                {
+                    Util.Dbg("Restarting timer");
+                    inputQueueTimer.Start();
+                }
             }
 
             // The timer is stopped while StartEStat runs. Elapsed fires on pool threads, so
@@ -608,7 +623,18 @@ namespace EPPkrn
 
             Process exeProcess = new Process();
             exeProcess.StartInfo = startInfo;
-            exeProcess.Start();
+            // A program that cannot be started, such as a missing exe, is reported like one that
+            // failed, so the caller goes on and restarts its timer.
+            try
+            {
+                exeProcess.Start();
+            }
+            catch (System.ComponentModel.Win32Exception e)
+            {
+                Util.logToGUI("EPP" + s + ".exe could not be started: " + e.Message);
+                exeProcess.Dispose();
+                return;
+            }
             Util.Dbg("Started EPP" + s + ".exe, PID = " + exeProcess.Id);
 
             int i = 0;
@@ -624,6 +650,7 @@ namespace EPPkrn
             }
 
             Util.logToGUI("EPP" + s + ".exe ended with status " + exeProcess.ExitCode);
+            exeProcess.Dispose();
         }
 
         void queueSync(string who)

@@ -69,7 +69,7 @@ namespace EPPeset
                 case "/TESTCONNECTION":
                     // A second command-line argument swaps the signal queue for a built-in server
                     // description chosen by module version. Any other module version leaves the
-                    // description empty, and the parse below would then fail.
+                    // description empty, and the parse below then fails the test.
                     if (args.Count() > 1) // if we receive something when it's called from command-line
                     {
                         lastpass = "TESTCONNECTION";
@@ -95,7 +95,17 @@ namespace EPPeset
                     // The password element is masked before logging so the signal contents can be
                     // written to the debug log.
                     Util.Dbg("sigvalue = " + Regex.Replace(receivedSigvalue ?? "", "<password>.*?</password>", "<password>***</password>"));
-                    populate(receivedSigvalue);
+                    // A description that does not parse tries no connection and so reports
+                    // CONNECTIONFAILED.
+                    try
+                    {
+                        populate(receivedSigvalue);
+                    }
+                    catch (Exception e)
+                    {
+                        Util.Dbg("Bad server description: " + e.Message);
+                        serverVersion = "";
+                    }
                     // Versions other than 5.3, 6.2 and 6.3 try no connection and fall through to
                     // CONNECTIONFAILED.
                     switch (serverVersion)
@@ -113,18 +123,17 @@ namespace EPPeset
 
                         case "6.2" :
                         case "6.3":
-                            // Only the connect result sets SignalSent; a dead connection still
-                            // reports CONNECTIONOK, with just the debug line skipped.
+                            // A connection that is made but not alive reports CONNECTIONFAILED.
                             SignalSent = v6Connect(fqdn, port, username, password, domainCreds);
                             Util.Dbg("Server v6 connection attempted");
                             if (SignalSent)
                             {
-                                if (G2_Server.isConnectionAlive())
+                                SignalSent = G2_Server.isConnectionAlive();
+                                if (SignalSent)
                                 {
                                     Util.Dbg("Connection success");
+                                    Util.sendSig("CONNECTIONOK", "ESETCONNECTION");
                                 }
-                                Util.sendSig("CONNECTIONOK", "ESETCONNECTION");
-                                SignalSent = true;
                             };
                             // Disconnect runs whether or not the connect succeeded, and its
                             // failure is only logged so the result signal still stands.
@@ -180,15 +189,21 @@ namespace EPPeset
             string groupRoot = Util.getFromReg(FQDN + " Group Root" , "");
 
             string sql = "INSERT INTO esetServer (fqdn,version,username,password,port,isdomain) values (@0,@1,@2,@3,@4,@5)";
-            // A failing insert, such as an existing row for the server, is swallowed, so stored
-            // settings are not updated by this path.
+            // A failing insert, such as an existing row for the server, is retried as an update,
+            // as Groups does, so the stored settings follow the registry.
             SQLiteCommand InsertServerStmt = new SQLiteCommand(sql, Util.dbOpen());
             InsertServerStmt.addParams(FQDN, serverVersion , Username , Util.passEncode(Password) , port , domainCreds);
             try
             {
                 InsertServerStmt.ExecuteNonQuery();
             }
-            catch { }
+            catch
+            {
+                string sql2 = "UPDATE esetServer set version=@1,username=@2,password=@3,port=@4,isdomain=@5 where fqdn=@0";
+                SQLiteCommand UpdateServerStmt = new SQLiteCommand(sql2, Util.dbOpen());
+                UpdateServerStmt.addParams(FQDN, serverVersion , Username , Util.passEncode(Password) , port , domainCreds);
+                UpdateServerStmt.ExecuteNonQuery();
+            }
             Util.Dbg("ServerVersion = " + serverVersion);
             // Each module build handles only servers of its own version; the stored settings row
             // is written before this check either way.
@@ -236,6 +251,7 @@ namespace EPPeset
                     if (!G2_Server.isConnectionAlive())
                     {
                         Util.logToGUI("Connection is not alive !!!!!!");
+                        G2_Server.Disconnect();
                         return;
                     }
                     // A null groups table ends the refresh without touching the dynamic groups.
@@ -447,8 +463,13 @@ namespace EPPeset
 
         public static bool v6Connect(string FQDN, string port, string Username, string Password, string domainCreds)
         {
-            // Unlike v5, a bad port throws to the caller here.
-            ushort PORT = ushort.Parse(port);
+            // As in v5, a port that is not a 0–65535 number fails the connection.
+            ushort PORT;
+            if (!ushort.TryParse(port, out PORT))
+            {
+                Util.Dbg("Bad port " + port + " for server " + FQDN);
+                return false;
+            }
             bool flag = domainCreds == "TRUE";
             G2_Server.Connection connection = G2_Server.Connect(FQDN , PORT , Username , Password , flag );
             if (connection == G2_Server.Connection.SUCCEEDED)

@@ -114,6 +114,7 @@ namespace EPP.Tests
         [InlineData("EPPeset6.2", "era6.example.test", "2223", "6.2", "wrong", "CONNECTIONFAILED")]
         [InlineData("EPPeset5.3", "era5.example.test", "2226", "5.3", "secret5", "CONNECTIONOK")]
         [InlineData("EPPeset5.3", "unknown.example.test", "2226", "5.3", "secret5", "CONNECTIONFAILED")]
+        [InlineData("EPPeset6.2", "era6.example.test", "22x3", "6.2", "secret6", "CONNECTIONFAILED")]
         public void TestConnection_answers_on_ESETCONNECTION(string program, string fqdn, string port, string version, string password, string answer)
         {
             string server = new XElement("server", new XElement("fqdn", fqdn), new XElement("port", port), new XElement("version", version),
@@ -125,6 +126,17 @@ namespace EPP.Tests
             string value;
             Assert.Equal(answer, Util.getSig("ESETCONNECTION", out value));
             Assert.Equal("EMPTYQUEUE", Util.getSig("ESETCONNECTION", out value));
+        }
+
+        [Fact]
+        public void TestConnection_fails_for_a_server_description_that_does_not_parse()
+        {
+            Util.sendSig("TESTCONNECTION", "EPPESET", 50, "<server><fqdn>era6.example.test</fqdn>");
+
+            Sandbox.Run(box.Install("004_EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe"), "/TestConnection");
+
+            string value;
+            Assert.Equal("CONNECTIONFAILED", Util.getSig("ESETCONNECTION", out value));
         }
     }
 }

@@ -92,6 +92,11 @@ namespace EPP.Tests
                     Get<TextBox>(server, "textBoxPassword").Text = "wrong";
                     Click(server, "buttonTest_Click");
                     Assert.StartsWith("Connection Failed", Get<Label>(server, "labelResult").Text);
+                    // a version that is not installed here
+                    Get<ComboBox>(server, "comboBoxVersion").Text = "6.3";
+                    Click(server, "buttonTest_Click");
+                    Assert.Equal(Cursors.Default, server.Cursor);
+                    Get<ComboBox>(server, "comboBoxVersion").Text = "6.2";
                     Get<TextBox>(server, "textBoxPassword").Text = "secret6";
                     Click(server, "buttonTest_Click");
                     Assert.Equal("Connection OK", Get<Label>(server, "labelResult").Text);
@@ -101,6 +106,24 @@ namespace EPP.Tests
                 Assert.Equal("secret6", Util.passDecode(Util.getFromReg("era6.example.test Password")));
                 Assert.Equal("2223", Util.getFromReg("era6.example.test Port"));
                 Assert.Equal("era6.example.test", table.Items.Cast<ListViewItem>().Single().Text);
+            }
+        }
+
+        [Fact]
+        public void The_PSA_connection_test_fails_when_its_program_is_missing()
+        {
+            Util.setToReg("InstallDir", box.Dir);
+            Util.setToReg("PSA", "NetSuite");
+            string shown = null;
+            using (ToolsOptions options = new ToolsOptions())
+            using (Timer answer = new Timer { Interval = 200 })
+            {
+                // answers the message box
+                answer.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != options).ToList()) { shown = f.Text; f.Close(); } };
+                answer.Start();
+                Click(options, "testPSAConnection_Click");
+                Assert.Equal("Connection Failed", shown);
+                Assert.Equal(Cursors.Default, options.Cursor);
             }
         }
 
@@ -117,6 +140,9 @@ namespace EPP.Tests
                 Click(main, "psaSync_Click");
                 Assert.Equal("", Queue("KRN"));
                 Util.setToReg("PSA Username", "psaadmin");
+                // the top-level Sync menu only opens its dropdown
+                Get<ToolStripMenuItem>(main, "syncToolStripMenuItem").PerformClick();
+                Assert.Equal("", Queue("KRN"));
                 Click(main, "allSync_Click");
                 Assert.Equal("REFRESHESET |REFRESHAUTOTASK |", Queue("KRN"));
             }
@@ -158,6 +184,10 @@ namespace EPP.Tests
             Util.setToReg("DB created", "TRUE");
             using (EPPguiMain main = new EPPguiMain())
             {
+                EPPguiMain.installSettings(settings.Substring(0, 40));
+                Assert.Equal("", Queue("KRN"));
+                Assert.Contains("The settings could not be read", Queue("GUI"));
+
                 EPPguiMain.installSettings(settings);
                 Assert.Equal("|era6.example.test|", Util.getFromReg("ERA Servers"));
                 Assert.Equal("15", Util.getFromReg("SyncIntervalESET"));
@@ -171,6 +201,20 @@ namespace EPP.Tests
             }
             Assert.Equal("C-200 | P-1", string.Join("|", Util.runSQLFillTable("select contractID, priority from esetGroup order by type desc").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
             Assert.Equal("S-1", Util.runSQLFillTable("select psaServiceID from esetProduct").Rows[0][0]);
+        }
+
+        [Fact]
+        public void A_failing_signal_handler_leaves_the_GUI_queue_running()
+        {
+            Util.setToReg("DB created", "TRUE");
+            using (EPPguiMain main = new EPPguiMain())
+            {
+                EPPguiMain.installSettings("<EPPSettings><Groups><group groupName='Globex'/></Groups></EPPSettings>");
+                Util.sendSig("SyncPSAdone", "GUI", 100);
+                Assert.Throws<TargetInvocationException>(() => Click(main, "timer1_Tick"));
+                Assert.True(Get<Timer>(main, "tiInputQueue").Enabled);
+                EPPguiMain.installSettings("<EPPSettings/>");
+            }
         }
 
         [Fact]

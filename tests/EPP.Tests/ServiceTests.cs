@@ -122,17 +122,20 @@ namespace EPP.Tests
         public void A_server_sync_runs_each_listed_server_in_order_then_tells_the_GUI()
         {
             SetServers();
+            Util.setToReg("era7.example.test Version", "7.0");
             Util.setToReg("FreshInstall", "FALSE");
-            Util.setToReg("ERA Servers", "|era6.example.test|era5.example.test|");
+            Util.setToReg("ERA Servers", "|era7.example.test|era6.example.test|era5.example.test|");
             StartService();
             Util.sendSig("REFRESHESET", "KRN", 50);
 
             WaitForGUI(s => s == "LOG EPPESET5.3.exe ended with status 0");
-            WaitForGUI(s => gui.Count(x => x == "SyncESETdone ") == 2);
+            WaitForGUI(s => gui.Count(x => x == "SyncESETdone ") == 3);
             List<string> logs = gui.Where(s => s.StartsWith("LOG Will refresh") || s.StartsWith("LOG EPPESET")).ToList();
+            // a version that is not installed is logged, and the others still run
+            Assert.StartsWith("LOG EPPESET7.0.exe could not be started", logs[1]);
             Assert.Equal(new[] {
                 "LOG Will refresh from SOLVEREN Server at FQDN: [era6.example.test], version: 6.2", "LOG EPPESET6.2.exe ended with status 0",
-                "LOG Will refresh from SOLVEREN Server at FQDN: [era5.example.test], version: 5.3", "LOG EPPESET5.3.exe ended with status 0" }, logs);
+                "LOG Will refresh from SOLVEREN Server at FQDN: [era5.example.test], version: 5.3", "LOG EPPESET5.3.exe ended with status 0" }, logs.Skip(2));
             Assert.Equal("era5.example.test", Util.getFromReg("EPPesetArg2"));
             Assert.Equal(2, Util.runSQLFillTable("select distinct serverID from esetEndpoint").Rows.Count);
         }
