@@ -13,7 +13,7 @@ bin() { echo "$1/bin/Debug/net48"; }
 mkdir -p "$inst"
 printf '1.0.0' > "$inst/EPP.vtxt"
 cp "$(bin 002_EPPkrn)"/* "$inst/"
-[ -f "$(bin 001_EPPgui)/EPPgui.exe" ] && cp "$(bin 001_EPPgui)"/* "$inst/"
+[ -f "$(bin EPPgui)/EPPgui.exe" ] && cp "$(bin EPPgui)"/* "$inst/"
 for v in 5.3 6.2 6.3; do
   mkdir -p "$inst/ESET$v"
   cp "$(bin 004_EPPeset)"/* "$inst/ESET$v/"
