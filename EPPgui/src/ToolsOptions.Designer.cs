@@ -22,7 +22,7 @@ namespace EPPgui
             this.psaConnectionGroupBox = new System.Windows.Forms.GroupBox();
             this.labelTicketsBy = new System.Windows.Forms.Label();
             this.textBoxTicketsBy = new System.Windows.Forms.TextBox();
-            this.HidePSAPasassp = new System.Windows.Forms.CheckBox();
+            this.HidePSAPassword = new System.Windows.Forms.CheckBox();
             this.textBoxPSAserver = new System.Windows.Forms.TextBox();
             this.labelServer = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
@@ -81,7 +81,7 @@ namespace EPPgui
             // 
             this.psaConnectionGroupBox.Controls.Add(this.labelTicketsBy);
             this.psaConnectionGroupBox.Controls.Add(this.textBoxTicketsBy);
-            this.psaConnectionGroupBox.Controls.Add(this.HidePSAPasassp);
+            this.psaConnectionGroupBox.Controls.Add(this.HidePSAPassword);
             this.psaConnectionGroupBox.Controls.Add(this.textBoxPSAserver);
             this.psaConnectionGroupBox.Controls.Add(this.labelServer);
             this.psaConnectionGroupBox.Controls.Add(this.label10);
@@ -120,18 +120,18 @@ namespace EPPgui
             this.textBoxTicketsBy.Size = new System.Drawing.Size(545, 22);
             this.textBoxTicketsBy.TabIndex = 14;
             // 
-            // HidePSAPasassp
+            // HidePSAPassword
             // 
-            this.HidePSAPasassp.AutoSize = true;
-            this.HidePSAPasassp.Checked = true;
-            this.HidePSAPasassp.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.HidePSAPasassp.Location = new System.Drawing.Point(6, 152);
-            this.HidePSAPasassp.Name = "HidePSAPasassp";
-            this.HidePSAPasassp.Size = new System.Drawing.Size(99, 18);
-            this.HidePSAPasassp.TabIndex = 12;
-            this.HidePSAPasassp.Text = "Hide Password";
-            this.HidePSAPasassp.UseVisualStyleBackColor = true;
-            this.HidePSAPasassp.CheckedChanged += new System.EventHandler(this.HidePSAPasassp_CheckedChanged);
+            this.HidePSAPassword.AutoSize = true;
+            this.HidePSAPassword.Checked = true;
+            this.HidePSAPassword.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.HidePSAPassword.Location = new System.Drawing.Point(6, 152);
+            this.HidePSAPassword.Name = "HidePSAPassword";
+            this.HidePSAPassword.Size = new System.Drawing.Size(99, 18);
+            this.HidePSAPassword.TabIndex = 12;
+            this.HidePSAPassword.Text = "Hide Password";
+            this.HidePSAPassword.UseVisualStyleBackColor = true;
+            this.HidePSAPassword.CheckedChanged += new System.EventHandler(this.HidePSAPassword_CheckedChanged);
             // 
             // textBoxPSAserver
             // 
@@ -143,7 +143,7 @@ namespace EPPgui
             this.textBoxPSAserver.Name = "textBoxPSAserver";
             this.textBoxPSAserver.Size = new System.Drawing.Size(545, 22);
             this.textBoxPSAserver.TabIndex = 11;
-            this.textBoxPSAserver.Leave += new System.EventHandler(this.textBoxPSAserver_TextChanged);
+            this.textBoxPSAserver.Leave += new System.EventHandler(this.textBoxPSAserver_Leave);
             // 
             // labelServer
             // 
@@ -434,7 +434,7 @@ namespace EPPgui
         private System.Windows.Forms.GroupBox psaConnectionGroupBox;
         private System.Windows.Forms.Label labelTicketsBy;
         private System.Windows.Forms.TextBox textBoxTicketsBy;
-        private System.Windows.Forms.CheckBox HidePSAPasassp;
+        private System.Windows.Forms.CheckBox HidePSAPassword;
         private System.Windows.Forms.TextBox textBoxPSAserver;
         private System.Windows.Forms.Label labelServer;
         private System.Windows.Forms.Label label10;

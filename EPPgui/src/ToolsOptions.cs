@@ -25,7 +25,7 @@ namespace EPPgui
 
 
             textBoxPSAusername.Text = Util.getFromReg("PSA Username", "");
-            HidePSAPasassp.Checked = true;
+            HidePSAPassword.Checked = true;
             textBoxPSApassword.PasswordChar = '*';
             textBoxPSApassword.UseSystemPasswordChar = true;
             textBoxPSApassword.Text = Util.passDecode(Util.getFromReg("PSA Password", ""));
@@ -113,9 +113,9 @@ namespace EPPgui
 
             string sigValue = "";
 
-            // Despite its name, psaError stays true when every field check passes. False means a
-            // check failed and testError holds the message to show.
-            bool psaError = true;
+            // psaFieldsOK stays true when every field check passes. False means a check failed and
+            // testError holds the message to show.
+            bool psaFieldsOK = true;
             string testError = "";
             switch (psa.ToLower())
             {
@@ -136,14 +136,14 @@ namespace EPPgui
                     if (textBoxPSAusername.Text == "")
                     {
                         testError = "Username cannot be empty";
-                        psaError = false;
+                        psaFieldsOK = false;
                     }
                     else
                     {
                         if (textBoxPSApassword.Text == "")
                         {
                             testError = "password cannot be empty";
-                            psaError = false;
+                            psaFieldsOK = false;
                         }
                         else
                         {
@@ -159,28 +159,28 @@ namespace EPPgui
                     if (textBoxPSAserver.Text == "")
                     {
                         testError = "Server cannot be empty";
-                        psaError = false;
+                        psaFieldsOK = false;
                     }
                     else
                     {
                         if (textBoxPSAusername.Text == "")
                         {
                             testError = "API Public Key cannot be empty";
-                            psaError = false;
+                            psaFieldsOK = false;
                         }
                         else
                         {
                             if (textBoxPSApassword.Text == "")
                             {
                                 testError = "API Private Key cannot be empty";
-                                psaError = false;
+                                psaFieldsOK = false;
                             }
                             else
                             {
                                 if (textBoxTicketsBy.Text == "")
                                 {
                                     testError = "Company cannot be empty";
-                                    psaError = false;
+                                    psaFieldsOK = false;
                                 }
                                 else
                                 {
@@ -189,7 +189,7 @@ namespace EPPgui
                                     if (textBoxPSAserver.Text.Contains("/"))
                                     {
                                         testError = "Server name should be in the form of an FQDN host.domain.toplevel or an IP address 10.10.220.43";
-                                        psaError = false;
+                                        psaFieldsOK = false;
                                     }
                                     else
                                     {
@@ -208,28 +208,28 @@ namespace EPPgui
                     if (textBoxPSAserver.Text == "")
                     {
                         testError = "Server cannot be empty";
-                        psaError = false;
+                        psaFieldsOK = false;
                     }
                     else
                     {
                         if (textBoxPSAusername.Text == "")
                         {
                             testError = "Username cannot be empty";
-                            psaError = false;
+                            psaFieldsOK = false;
                         }
                         else
                         {
                             if (textBoxPSApassword.Text == "")
                             {
                                 testError = "Password cannot be empty";
-                                psaError = false;
+                                psaFieldsOK = false;
                             }
                             else
                             {
                                 if (textBoxTicketsBy.Text == "")
                                 {
                                     testError = "Tickets By field cannot be empty (usually it should be your first name and last name if you have a Tigerpaw account";
-                                    psaError = false;
+                                    psaFieldsOK = false;
                                 }
                                 else
                                 {
@@ -242,14 +242,14 @@ namespace EPPgui
                     }
                     break;
 
-                // An unrecognised PSA leaves psaError true and sigValue empty, so the test still
+                // An unrecognised PSA leaves psaFieldsOK true and sigValue empty, so the test still
                 // runs with an empty value.
                 default:
 
                     break;
             }
 
-            if (psaError)
+            if (psaFieldsOK)
             { //no errors in fields
                 // Only the length is logged, so the encoded password does not reach the debug
                 // output.
@@ -323,7 +323,7 @@ namespace EPPgui
         private void deleteButton_Click(object sender, EventArgs e)
         {
             ListView.SelectedIndexCollection selectedIndex = ERASTable.SelectedIndices;
-            ListView.SelectedListViewItemCollection item = ERASTable.SelectedItems;
+            ListView.SelectedListViewItemCollection selectedItems = ERASTable.SelectedItems;
             // The list is re-read from the registry rather than taken from the field, so removals
             // work on the stored copy.
             esetServerNames = Util.getFromReg("ERA Servers", "|");
@@ -337,7 +337,7 @@ namespace EPPgui
                 {
                     // Registry entries are removed first, while SelectedItems still holds the
                     // items. The rows are removed from the table afterwards.
-                    foreach (ListViewItem lvi in item)
+                    foreach (ListViewItem lvi in selectedItems)
                     {
                         string serverName = lvi.Text;
                         Util.Dbg("removing server " + serverName);
@@ -409,18 +409,17 @@ namespace EPPgui
         }
 
         /// <summary>
-        /// This is wired to Leave, not TextChanged, so the text is lower-cased only when focus
-        /// leaves the box.
+        /// The text is lower-cased only when focus leaves the box.
         /// </summary>
-        private void textBoxPSAserver_TextChanged(object sender, EventArgs e)
+        private void textBoxPSAserver_Leave(object sender, EventArgs e)
         {
             //convert to lower case if any
             textBoxPSAserver.Text = textBoxPSAserver.Text.ToLower();
         }
 
-        private void HidePSAPasassp_CheckedChanged(object sender, EventArgs e)
+        private void HidePSAPassword_CheckedChanged(object sender, EventArgs e)
         {
-            if(HidePSAPasassp.Checked == true)
+            if(HidePSAPassword.Checked == true)
             {
                 textBoxPSApassword.UseSystemPasswordChar = true;
                 textBoxPSApassword.PasswordChar = '*';
