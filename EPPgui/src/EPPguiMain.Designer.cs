@@ -1297,7 +1297,7 @@ namespace EPPgui
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "EPPguiMain";
             this.Text = "ESET Remote Administrator PSA Plug-in ";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Autotask_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EPPguiMain_FormClosing);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);

@@ -194,7 +194,7 @@ namespace EPPgui
         }
 
         /*********************************************************/
-        private void Autotask_FormClosing(Object eventSender, FormClosingEventArgs eventArgs)
+        private void EPPguiMain_FormClosing(Object eventSender, FormClosingEventArgs eventArgs)
         {
             // Closing the main window ends the whole application. Application.Exit closes the forms
             // again, which would come back here without end under Mono.
@@ -205,27 +205,27 @@ namespace EPPgui
         /*********************************************************/
         private void toolsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            List<ToolStripMenuItem> l = new List<ToolStripMenuItem>();
+            List<ToolStripMenuItem> serverItems = new List<ToolStripMenuItem>();
 
             // The submenu is rebuilt from the registry each time the Tools menu is clicked, so
             // added or removed servers show up without a restart.
             eSETConsoleToolStripMenuItem.DropDownItems.Clear();
             // "ERA Servers" is a "|"-separated list. Empty pieces from leading or doubled
             // separators are skipped.
-            String s = Util.getFromReg("ERA Servers", "|");
-            string[] ss = s.Split('|');
-            foreach (String res in ss)
+            String servers = Util.getFromReg("ERA Servers", "|");
+            string[] serverList = servers.Split('|');
+            foreach (String server in serverList)
             {
-                if (res.Equals(""))
+                if (server.Equals(""))
                     continue;
-                ToolStripMenuItem tsmi = new ToolStripMenuItem(res.ToString());
-                tsmi.Name = res.ToString();
+                ToolStripMenuItem tsmi = new ToolStripMenuItem(server);
+                tsmi.Name = server;
                 tsmi.Size = new System.Drawing.Size(152, 22);
-                tsmi.Text = res.ToString();
+                tsmi.Text = server;
                 tsmi.Click += new EventHandler(esetConsoleStripMenuItem_Click);
-                l.Add(tsmi);
+                serverItems.Add(tsmi);
             }
-            switch (l.Count())
+            switch (serverItems.Count())
             {
                 case 0:
                     serverCount = 0;
@@ -234,11 +234,11 @@ namespace EPPgui
                     serverCount = 1;
                     break;
                 default:
-                    serverCount = l.Count();
+                    serverCount = serverItems.Count();
                     // The submenu is filled only when there are two or more servers, sorted by
                     // name. With zero or one it stays empty, and the parent item's own click
                     // handles the server.
-                    eSETConsoleToolStripMenuItem.DropDownItems.AddRange(l.OrderBy(x => x.Name).ToArray());
+                    eSETConsoleToolStripMenuItem.DropDownItems.AddRange(serverItems.OrderBy(x => x.Name).ToArray());
                     break;
             }
         }
@@ -282,12 +282,12 @@ namespace EPPgui
         /*********************************************************/
         private void eSETConsoleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            String ss = Util.getFromReg("ERA Servers", "|");
-            string[] sss = ss.Split('|');
+            String servers = Util.getFromReg("ERA Servers", "|");
+            string[] serverList = servers.Split('|');
             // Index 1 expects the stored list to start with "|". For example, "|a|b" splits to "",
             // "a", "b", and only the first server "a" is opened. This handler runs when the ESET
             // Console item itself is clicked.
-            String server = sss[1];
+            String server = serverList[1];
             String ERAversion = Util.getFromReg(server + " Version", "");
             Util.logToGUI("Opening ESET Console: " + server + ", Version:" + ERAversion);
             if (ERAversion.StartsWith("6"))
@@ -677,13 +677,12 @@ namespace EPPgui
                 return;
             }
             
-            StringReader sr = new StringReader(settings);
             // Malformed XML is reported in the log and nothing is imported, before any registry
             // value is touched. The group, priority and product sections stay in xSettings and
             // are applied later by InstallGroupsAndProducts.
             try
             {
-                xSettings = XElement.Parse(sr.ReadToEnd());
+                xSettings = XElement.Parse(settings);
             }
             catch (XmlException e)
             {
