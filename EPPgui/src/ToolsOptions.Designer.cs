@@ -26,7 +26,7 @@ namespace EPPgui
             this.textBoxPSAserver = new System.Windows.Forms.TextBox();
             this.labelServer = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
-            this.testAutotaskConnection = new System.Windows.Forms.Button();
+            this.testPSAConnection = new System.Windows.Forms.Button();
             this.label11 = new System.Windows.Forms.Label();
             this.textBoxPSApassword = new System.Windows.Forms.TextBox();
             this.nudPSA = new System.Windows.Forms.NumericUpDown();
@@ -85,7 +85,7 @@ namespace EPPgui
             this.psaConnectionGroupBox.Controls.Add(this.textBoxPSAserver);
             this.psaConnectionGroupBox.Controls.Add(this.labelServer);
             this.psaConnectionGroupBox.Controls.Add(this.label10);
-            this.psaConnectionGroupBox.Controls.Add(this.testAutotaskConnection);
+            this.psaConnectionGroupBox.Controls.Add(this.testPSAConnection);
             this.psaConnectionGroupBox.Controls.Add(this.label11);
             this.psaConnectionGroupBox.Controls.Add(this.textBoxPSApassword);
             this.psaConnectionGroupBox.Controls.Add(this.nudPSA);
@@ -163,16 +163,16 @@ namespace EPPgui
             this.label10.TabIndex = 8;
             this.label10.Text = "minutes";
             // 
-            // testAutotaskConnection
+            // testPSAConnection
             // 
-            this.testAutotaskConnection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.testAutotaskConnection.Location = new System.Drawing.Point(417, 264);
-            this.testAutotaskConnection.Name = "testAutotaskConnection";
-            this.testAutotaskConnection.Size = new System.Drawing.Size(135, 25);
-            this.testAutotaskConnection.TabIndex = 5;
-            this.testAutotaskConnection.Text = "&Test Connection";
-            this.testAutotaskConnection.UseVisualStyleBackColor = true;
-            this.testAutotaskConnection.Click += new System.EventHandler(this.testPSAConnection_Click);
+            this.testPSAConnection.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.testPSAConnection.Location = new System.Drawing.Point(417, 264);
+            this.testPSAConnection.Name = "testPSAConnection";
+            this.testPSAConnection.Size = new System.Drawing.Size(135, 25);
+            this.testPSAConnection.TabIndex = 5;
+            this.testPSAConnection.Text = "&Test Connection";
+            this.testPSAConnection.UseVisualStyleBackColor = true;
+            this.testPSAConnection.Click += new System.EventHandler(this.testPSAConnection_Click);
             // 
             // label11
             // 
@@ -438,7 +438,7 @@ namespace EPPgui
         private System.Windows.Forms.TextBox textBoxPSAserver;
         private System.Windows.Forms.Label labelServer;
         private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Button testAutotaskConnection;
+        private System.Windows.Forms.Button testPSAConnection;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.TextBox textBoxPSApassword;
         private System.Windows.Forms.NumericUpDown nudPSA;
