@@ -12,7 +12,7 @@ inst="/ESET/SOLVEREN PSA Plug-in"
 bin() { echo "$1/bin/Debug/net48"; }
 mkdir -p "$inst"
 printf '1.0.0' > "$inst/EPP.vtxt"
-cp "$(bin 002_EPPkrn)"/* "$inst/"
+cp "$(bin EPPkrn)"/* "$inst/"
 [ -f "$(bin EPPgui)/EPPgui.exe" ] && cp "$(bin EPPgui)"/* "$inst/"
 for v in 5.3 6.2 6.3; do
   mkdir -p "$inst/ESET$v"
