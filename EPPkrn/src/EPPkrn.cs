@@ -12,7 +12,6 @@ using System.Data.SQLite;
 using System.Threading;
 using System.Data;
 using EPPcore;
-using SQLHandle = System.Data.SQLite.SQLiteConnection;
 using System.Web.Script.Serialization;
 
 namespace EPPkrn
@@ -687,7 +686,6 @@ namespace EPPkrn
             if (InstallationKey == "")
             {
                 Util.Dbg("No installation key found, requesting a fresh one");
-                estat = new EStats(-1, -1, -1);
                 string EStatsPSA = "";
                 // A PSA value that is not listed here leaves EStatsPSA empty when the key is
                 // requested.
