@@ -194,9 +194,9 @@ namespace EPPkrn
                         // blocks until its process exits.
                         inputQueueTimer.Stop();
 
-                        string SSMple = Util.getFromReg("ERA Servers", "|");
-                        string[] SApple = SSMple.Split('|');
-                        foreach (string FQDN in SApple)
+                        string ERAServers = Util.getFromReg("ERA Servers", "|");
+                        string[] ERAServerList = ERAServers.Split('|');
+                        foreach (string FQDN in ERAServerList)
                             if (!FQDN.Equals(""))
                             {
                                 // The version is read from a per-server key named after the FQDN.
@@ -522,7 +522,7 @@ namespace EPPkrn
 
             DataTable dt = Util.runSQLFillTable(strSQL);
             int totalSeats = 0;
-            List<EStats.Product> atoms = new List<EStats.Product>();
+            List<EStats.Product> products = new List<EStats.Product>();
 
             foreach (DataRow drow in dt.Rows)
             {
@@ -532,7 +532,7 @@ namespace EPPkrn
                 int seatCount = Int32.Parse(drow["seats"].ToString());
                 totalSeats += seatCount;
 
-                atoms.Add(new EStats.Product(productName, seatCount, -1));
+                products.Add(new EStats.Product(productName, seatCount, -1));
                 Util.Dbg("Prod=" + productName + ":" + seatCount + " seats");
             } // foreach seat count
 
@@ -544,8 +544,8 @@ namespace EPPkrn
             // ERA Servers is a '|' separated list kept as "|a.example|b.example|" and defaulting
             // to "|". The empty parts from the bars are not counted.
             string ERAServers = Util.getFromReg("ERA Servers", "|");
-            string[] ERAApple = ERAServers.Split('|');
-            int serverCount = ERAApple.Count(x => x != "");
+            string[] ERAServerList = ERAServers.Split('|');
+            int serverCount = ERAServerList.Count(x => x != "");
             Util.setToReg("Total ERA servers", serverCount + "");
             estat.Server_count = serverCount;
             Util.Dbg("Server count: " + serverCount);
@@ -554,7 +554,7 @@ namespace EPPkrn
             // next attempt comes with the next hourly estatsTick.
             try
             {
-                estat.Send(InstallationKey, atoms.ToArray());
+                estat.Send(InstallationKey, products.ToArray());
                 return true;
             }
             catch
@@ -564,38 +564,38 @@ namespace EPPkrn
 
         } // reportSeatCountPerProduct2EStat()
 
-        void refresh(string s)
+        void refresh(string channel)
         {
-            Util.Dbg("Refresh: " + s);
+            Util.Dbg("Refresh: " + channel);
             // A refresh is the same as a download except for the /Refresh argument passed to the
             // process.
-            download(s, true);
+            download(channel, true);
         } // refresh
 
-        void download(string s, bool refresh = false) // runs a process, as defined in the string channel
+        void download(string channel, bool refresh = false) // runs a process, as defined in the string channel
         {
-            Util.Dbg("Download: " + s + ", refresh = " + refresh);
+            Util.Dbg("Download: " + channel + ", refresh = " + refresh);
 
             if (refresh)
-                CallProcess(s, "/Refresh");
+                CallProcess(channel, "/Refresh");
             else
-                CallProcess(s, "/Download");
+                CallProcess(channel, "/Download");
 
             // A server channel ("ESET" plus the version) sends SyncESETdone. Every other channel
             // sends SyncPSAdone.
-            if (s.StartsWith("ESET"))
+            if (channel.StartsWith("ESET"))
                 Util.sendSig("SyncESETdone", "GUI", 100);
             else
                 Util.sendSig("SyncPSAdone", "GUI", 100);
             if (refresh)
-                Util.Dbg("Refresh done..." + s);
+                Util.Dbg("Refresh done..." + channel);
             else
-                Util.Dbg("Download done..." + s);
+                Util.Dbg("Download done..." + channel);
         } // download
 
-        public static void CallProcess(string s, string arg)
+        public static void CallProcess(string channel, string arg)
         {
-            Util.Dbg("CallProcess: " + s + ", arg: " + arg);
+            Util.Dbg("CallProcess: " + channel + ", arg: " + arg);
             ProcessStartInfo startInfo = new ProcessStartInfo();
 
             startInfo.UseShellExecute = false;
@@ -605,20 +605,20 @@ namespace EPPkrn
             startInfo.WorkingDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86) + @"\ESET\SOLVEREN PSA Plug-in";
             // ESET channels carry the server version in their name. Each version has its own
             // subfolder, which becomes both the working directory and the location of the exe.
-            if (s.StartsWith("ESET"))
+            if (channel.StartsWith("ESET"))
             {
-                startInfo.WorkingDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86) + @"\ESET\SOLVEREN PSA Plug-in\" + s;
+                startInfo.WorkingDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86) + @"\ESET\SOLVEREN PSA Plug-in\" + channel;
             }
             // The channel is lower-cased to build the exe name. For example, "Autotask" gives
             // EPPautotask.exe in the install folder. An "ESET" channel with a version suffix,
             // such as "ESET6.2", gives ESET6.2\EPPeset6.2.exe.
-            startInfo.FileName = startInfo.WorkingDirectory + @"\EPP" + s.ToLower() + ".exe";
+            startInfo.FileName = startInfo.WorkingDirectory + @"\EPP" + channel.ToLower() + ".exe";
             // Process.Start takes no backslash paths off Windows, where the separator differs.
             startInfo.WorkingDirectory = startInfo.WorkingDirectory.Replace('\\', Path.DirectorySeparatorChar);
             startInfo.FileName = startInfo.FileName.Replace('\\', Path.DirectorySeparatorChar);
             startInfo.Arguments = arg;
 
-            Util.Dbg(String.Format("process: {0}, args: {1}, WD: {2}, filename: {3}", s, arg, startInfo.WorkingDirectory, startInfo.FileName));
+            Util.Dbg(String.Format("process: {0}, args: {1}, WD: {2}, filename: {3}", channel, arg, startInfo.WorkingDirectory, startInfo.FileName));
 
             Process exeProcess = new Process();
             exeProcess.StartInfo = startInfo;
@@ -630,11 +630,11 @@ namespace EPPkrn
             }
             catch (System.ComponentModel.Win32Exception e)
             {
-                Util.logToGUI("EPP" + s + ".exe could not be started: " + e.Message);
+                Util.logToGUI("EPP" + channel + ".exe could not be started: " + e.Message);
                 exeProcess.Dispose();
                 return;
             }
-            Util.Dbg("Started EPP" + s + ".exe, PID = " + exeProcess.Id);
+            Util.Dbg("Started EPP" + channel + ".exe, PID = " + exeProcess.Id);
 
             int i = 0;
 
@@ -645,10 +645,10 @@ namespace EPPkrn
             {
                 Util.Heartbeat("KRN");
                 if (++i > 30)
-                    Util.Dbg("Waiting for " + s + " process, count = " + i);
+                    Util.Dbg("Waiting for " + channel + " process, count = " + i);
             }
 
-            Util.logToGUI("EPP" + s + ".exe ended with status " + exeProcess.ExitCode);
+            Util.logToGUI("EPP" + channel + ".exe ended with status " + exeProcess.ExitCode);
             exeProcess.Dispose();
         }
 
