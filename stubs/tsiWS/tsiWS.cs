@@ -1,4 +1,4 @@
-// STAND-IN for the PSA's SOAP web service (tsiWS) that 003_CaltaNixServiceReference1 is a client
+// STAND-IN for the PSA's SOAP web service (tsiWS) that CaltaNix.ServiceReference1 is a client
 // of; only the operations the library's example calls: Test, GetActiveAccounts and GetAccount.
 //   mono tsiWS.exe PORT ACCOUNTS.xml      listens on http://127.0.0.1:PORT/tsiWS.asmx
 // It answers from the accounts file (accounts.xml beside it) and checks the AuthHeader of each

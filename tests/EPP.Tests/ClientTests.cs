@@ -26,7 +26,7 @@ namespace EPP.Tests
 
         string Example(string args, int exitCode)
         {
-            using (Process p = Process.Start(new ProcessStartInfo(Sandbox.Built("003_CaltaNixServiceReference1/example", "Example.exe"), address + " " + args)
+            using (Process p = Process.Start(new ProcessStartInfo(Sandbox.Built("CaltaNix.ServiceReference1/example", "Example.exe"), address + " " + args)
                 { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 string output = p.StandardOutput.ReadToEnd();
