@@ -16,7 +16,7 @@ cp "$(bin EPPkrn)"/* "$inst/"
 [ -f "$(bin EPPgui)/EPPgui.exe" ] && cp "$(bin EPPgui)"/* "$inst/"
 for v in 5.3 6.2 6.3; do
   mkdir -p "$inst/ESET$v"
-  cp "$(bin 004_EPPeset)"/* "$inst/ESET$v/"
+  cp "$(bin EPPeset)"/* "$inst/ESET$v/"
   mv "$inst/ESET$v/EPPeset.exe" "$inst/ESET$v/EPPeset$v.exe"
   mv "$inst/ESET$v/EPPeset.exe.config" "$inst/ESET$v/EPPeset$v.exe.config"
 done

@@ -1,5 +1,5 @@
 // STAND-IN for the management servers' API wrapper (EraApiWrapper), which is not to be had here.
-// Only the members that 004_EPPeset calls. It answers from an XML file of servers, named by the
+// Only the members that EPPeset calls. It answers from an XML file of servers, named by the
 // environment variable EPP_ERA_DATA (see sample.xml): an unknown host or port fails to connect,
 // wrong credentials fail authentication, and the v5 API (G1) talks only to 5.x servers, the v6
 // API (G2) only to 6.x ones.

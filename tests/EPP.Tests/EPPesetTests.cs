@@ -45,7 +45,7 @@ namespace EPP.Tests
         public void Refresh_of_a_v6_server_stores_its_groups_endpoints_and_report_once()
         {
             SetServer("era6.example.test", "6.2", "2223", "secret6");
-            string exe = box.Install("004_EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe");
+            string exe = box.Install("EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe");
 
             Sandbox.Run(exe, "/Refresh");
             Sandbox.Run(exe, "/Download");
@@ -64,7 +64,7 @@ namespace EPP.Tests
         public void Refresh_of_a_v5_server_goes_through_the_v5_api()
         {
             SetServer("era5.example.test", "5.3", "2226", "secret5");
-            Sandbox.Run(box.Install("004_EPPeset", "EPPeset.exe", "ESET5.3", "EPPeset5.3.exe"), "/Refresh");
+            Sandbox.Run(box.Install("EPPeset", "EPPeset.exe", "ESET5.3", "EPPeset5.3.exe"), "/Refresh");
 
             DataTable groups = Util.runSQLFillTable("select name, type from esetGroup order by uuid");
             Assert.Equal("Acme Corp static|Infected dynamic", string.Join("|", groups.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
@@ -76,7 +76,7 @@ namespace EPP.Tests
         public void Refresh_of_a_server_of_another_version_stores_only_the_server_row()
         {
             SetServer("era6.example.test", "6.2", "2223", "secret6");
-            Sandbox.Run(box.Install("004_EPPeset", "EPPeset.exe", "ESET6.3", "EPPeset6.3.exe"), "/Refresh");
+            Sandbox.Run(box.Install("EPPeset", "EPPeset.exe", "ESET6.3", "EPPeset6.3.exe"), "/Refresh");
 
             Assert.Equal(1, Count("select count(*) from esetServer"));
             Assert.Equal(0, Count("select count(*) from esetGroup"));
@@ -85,7 +85,7 @@ namespace EPP.Tests
         [Fact]
         public void Refresh_without_a_server_logs_the_bad_parameter()
         {
-            Sandbox.Run(box.Install("004_EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe"), "/Refresh");
+            Sandbox.Run(box.Install("EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe"), "/Refresh");
 
             Assert.Contains("Bad Parameter in EPPesetArg2\n", Logs());
             Assert.Equal(0, Count("select count(*) from esetServer"));
@@ -95,7 +95,7 @@ namespace EPP.Tests
         public void A_group_whose_uuid_changed_is_updated_in_place()
         {
             SetServer("era6.example.test", "6.2", "2223", "secret6");
-            string exe = box.Install("004_EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe");
+            string exe = box.Install("EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe");
             Sandbox.Run(exe, "/Refresh");
 
             XDocument data = XDocument.Load(Environment.GetEnvironmentVariable("EPP_ERA_DATA"));
@@ -121,7 +121,7 @@ namespace EPP.Tests
                 new XElement("username", "Administrator"), new XElement("password", Util.passEncode(password)), new XElement("isDomainCreds", "False")).ToString();
             Util.sendSig("TESTCONNECTION", "EPPESET", 50, server);
 
-            Sandbox.Run(box.Install("004_EPPeset", "EPPeset.exe", "ESET" + version, program + ".exe"), "/TestConnection");
+            Sandbox.Run(box.Install("EPPeset", "EPPeset.exe", "ESET" + version, program + ".exe"), "/TestConnection");
 
             string value;
             Assert.Equal(answer, Util.getSig("ESETCONNECTION", out value));
@@ -133,7 +133,7 @@ namespace EPP.Tests
         {
             Util.sendSig("TESTCONNECTION", "EPPESET", 50, "<server><fqdn>era6.example.test</fqdn>");
 
-            Sandbox.Run(box.Install("004_EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe"), "/TestConnection");
+            Sandbox.Run(box.Install("EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe"), "/TestConnection");
 
             string value;
             Assert.Equal("CONNECTIONFAILED", Util.getSig("ESETCONNECTION", out value));

@@ -74,7 +74,7 @@ namespace EPP.Tests
         public void Options_save_intervals_and_add_and_test_a_server()
         {
             Util.setToReg("InstallDir", box.Dir);
-            box.Install("004_EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe");
+            box.Install("EPPeset", "EPPeset.exe", "ESET6.2", "EPPeset6.2.exe");
             using (ToolsOptions options = new ToolsOptions())
             {
                 Get<NumericUpDown>(options, "nudESET").Value = 25;
