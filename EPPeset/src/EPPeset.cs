@@ -41,12 +41,12 @@ namespace EPPeset
             if (Util.getFromReg("DBGESET", "") == "TRUE" ) System.Diagnostics.Debugger.Launch();
             Util.Dbg("EPPeset Started");
             Util.Heartbeat("ESET");
-            string E = Util.MyFileName();
-            Util.Dbg("EPPeset -> MyFileName = " + E);
+            string myFileName = Util.MyFileName();
+            Util.Dbg("EPPeset -> MyFileName = " + myFileName);
             // Takes three characters from index 7 of the file name, so the name must be at least
             // ten characters. That slice is compared as text against server versions such as "5.3"
             // or "6.2".
-            moduleVersion = E.Substring(7, 3);
+            moduleVersion = myFileName.Substring(7, 3);
             Util.Dbg("EPPeset -> MyVersion = " + moduleVersion);
             int argIndex = 0;
             foreach (string a in args) Util.Dbg("EPPeset: Arg[" + (argIndex++).ToString() + "] = [" + a + "]");
@@ -57,7 +57,7 @@ namespace EPPeset
             bool SignalSent = false;
 
             string receivedSigvalue = "";
-            string lastpass = "";
+            string receivedSig = "";
 
             switch (actionFromGUI)
             {
@@ -72,21 +72,21 @@ namespace EPPeset
                     // description empty, and the parse below then fails the test.
                     if (args.Count() > 1) // if we receive something when it's called from command-line
                     {
-                        lastpass = "TESTCONNECTION";
+                        receivedSig = "TESTCONNECTION";
                         if (moduleVersion == "5.3") receivedSigvalue = "<server><fqdn>localhost</fqdn><port>2226</port><version>5.3</version><username>Administrator</username><password></password><isDomainCreds>False</isDomainCreds></server>";
                         if (moduleVersion == "6.2") receivedSigvalue = "<server><fqdn>testserver62.example</fqdn><port>2223</port><version>6.2</version><username>Administrator</username><password><ENCODED_PASSWORD></password><isDomainCreds>False</isDomainCreds></server>";
                         if (moduleVersion == "6.3") receivedSigvalue = "<server><fqdn>testserver63.example</fqdn><port>2223</port><version>6.3</version><username>Administrator</username><password><ENCODED_PASSWORD></password><isDomainCreds>False</isDomainCreds></server>";
                     }
                     else // normal operations
                     {
-                        lastpass = "EMPTYQUEUE";
+                        receivedSig = "EMPTYQUEUE";
                         // Blocks by polling until the queue returns something other than
                         // EMPTYQUEUE; there is no timeout.
-                        while (lastpass == "EMPTYQUEUE")
+                        while (receivedSig == "EMPTYQUEUE")
                         {
-                            lastpass = Util.getSig("EPPESET", out receivedSigvalue);
+                            receivedSig = Util.getSig("EPPESET", out receivedSigvalue);
                         }
-                        if (lastpass != "TESTCONNECTION")
+                        if (receivedSig != "TESTCONNECTION")
                         {
                             Util.sendSig("SIGNALUNKNOWN", "GUI");
                             break;
@@ -165,12 +165,12 @@ namespace EPPeset
         public static void RefreshESET()
         {
             Util.logToGUI("Refreshing ESET Tables");
-            // Despite the variable name, this registry value holds the server FQDN, which is used
-            // as the prefix for the other settings keys.
-            string arg2_Server_Version = Util.getFromReg("EPPesetArg2" , "");
-            if (arg2_Server_Version != "")
+            // This registry value holds the server FQDN, which is used as the prefix for the other
+            // settings keys.
+            string serverFQDN = Util.getFromReg("EPPesetArg2" , "");
+            if (serverFQDN != "")
             {
-                RefreshESETServer(arg2_Server_Version);
+                RefreshESETServer(serverFQDN);
                 // The report is rebuilt even when the refresh returned early, so it reflects
                 // whatever the tables already hold.
                 SnapESET();
@@ -214,8 +214,8 @@ namespace EPPeset
             }
             // Only the major digit selects the API; an empty version would throw here but is
             // already rejected by the check above.
-            string strServerVersion = serverVersion.Substring(0, 1);
-            switch (strServerVersion)
+            string majorVersion = serverVersion.Substring(0, 1);
+            switch (majorVersion)
             {
                 case "5":  
                     G1_Server G1 = v5Connect(FQDN, port, Username, Password, domainCreds);
@@ -255,40 +255,40 @@ namespace EPPeset
                         return;
                     }
                     // A null groups table ends the refresh without touching the dynamic groups.
-                    DataTable GroupsTable2 = G2_Server.queryDatabaseTable("allGroups", "", null);
-                    if (GroupsTable2 == null)
+                    DataTable StaticGroupsTable = G2_Server.queryDatabaseTable("allGroups", "", null);
+                    if (StaticGroupsTable == null)
                     {
                         G2_Server.Disconnect();
                         return;
                     }
-                    List < string > GroupIDList2 = Groups(FQDN,GroupsTable2,6);
+                    List < string > StaticGroupIDList = Groups(FQDN,StaticGroupsTable,6);
 
-                    foreach (string GroupID2 in GroupIDList2 )
+                    foreach (string StaticGroupID in StaticGroupIDList )
                     {
-                        DataTable C6StaticGroup = G2_Server.Group.getClientsInGroup(GroupID2);
-                        v6Clients(FQDN, GroupID2 , C6StaticGroup);
+                        DataTable StaticClients = G2_Server.Group.getClientsInGroup(StaticGroupID);
+                        v6Clients(FQDN, StaticGroupID , StaticClients);
 
                         // The v6 client query returns every client each time; ClientsAndProducts
                         // keeps only those recorded for this group by v6Clients just before.
                         DataTable CP = G2_Server.queryDatabaseTable("client", "", null);
-                        ClientsAndProducts(FQDN, GroupID2, CP, 6);
+                        ClientsAndProducts(FQDN, StaticGroupID, CP, 6);
                     }
                     // Dynamic groups are optional; any failure here, including older servers, is
                     // logged and the static data already stored is kept.
                     try   // Dynamic groups
                     {
-                        DataTable GroupsTable3 = G2_Server.queryDatabaseTable("allDynamicGroups", "", null);
-                        if (GroupsTable3 != null)
+                        DataTable DynamicGroupsTable = G2_Server.queryDatabaseTable("allDynamicGroups", "", null);
+                        if (DynamicGroupsTable != null)
                         {
-                            List<string> GroupIDList3 = Groups(FQDN, GroupsTable3, 6, "dynamic");
-                            foreach (string GroupID3 in GroupIDList3)
+                            List<string> DynamicGroupIDList = Groups(FQDN, DynamicGroupsTable, 6, "dynamic");
+                            foreach (string DynamicGroupID in DynamicGroupIDList)
                             {
-                                DataTable DynamicClients = G2_Server.DynamicGroup.getClientsInGroup(GroupID3);
+                                DataTable DynamicClients = G2_Server.DynamicGroup.getClientsInGroup(DynamicGroupID);
 
-                                v6Clients(FQDN, GroupID3, DynamicClients);
+                                v6Clients(FQDN, DynamicGroupID, DynamicClients);
 
                                 DataTable CP = G2_Server.queryDatabaseTable("client", "", null);
-                                ClientsAndProducts(FQDN, GroupID3, CP, 6);
+                                ClientsAndProducts(FQDN, DynamicGroupID, CP, 6);
                             }
                         }
                     }
@@ -339,7 +339,7 @@ namespace EPPeset
                 // caught.
                 try
                 {
-                    string sql = string.Format("INSERT INTO esetGroup (serverFQDN,name,uuid,description,type) values (@0,@1,@2,@3,@4)");
+                    string sql = "INSERT INTO esetGroup (serverFQDN,name,uuid,description,type) values (@0,@1,@2,@3,@4)";
                     SQLiteCommand InsertGroupStmt = new SQLiteCommand(sql, Util.dbOpen());
                     InsertGroupStmt.addParams(FQDN, name, groupid, description, groupType);
                     InsertGroupStmt.ExecuteNonQuery();
@@ -347,9 +347,9 @@ namespace EPPeset
                 catch
                 {
                     string sql2 = "UPDATE esetGroup set uuid=@2,description=@3,type=@4 where serverFQDN=@0 and name=@1";
-                    SQLiteCommand InsertGroupStmt2 = new SQLiteCommand(sql2, Util.dbOpen());
-                    InsertGroupStmt2.addParams(FQDN, name, groupid, description, groupType);
-                    InsertGroupStmt2.ExecuteNonQuery();
+                    SQLiteCommand UpdateGroupStmt = new SQLiteCommand(sql2, Util.dbOpen());
+                    UpdateGroupStmt.addParams(FQDN, name, groupid, description, groupType);
+                    UpdateGroupStmt.ExecuteNonQuery();
                 }
             };
             return GroupIDList;
@@ -371,12 +371,12 @@ namespace EPPeset
         }
 
         /// <summary>
-        /// Writes the products and endpoints of one group. num counts every row that passes the v6
-        /// filter, including rows with no product name, which are not stored.
+        /// Writes the products and endpoints of one group. clientCount counts every row that passes
+        /// the v6 filter, including rows with no product name, which are not stored.
         /// </summary>
         private static void ClientsAndProducts(string FQDN, string groupID, DataTable TCP, int erasVersion)
         {
-            int num = 0;
+            int clientCount = 0;
             foreach (DataRow row in TCP.Rows)
             {
                 string uuid = row["id"].ToString();
@@ -395,7 +395,7 @@ namespace EPPeset
                 string lastThreat = row["last_threat_alert"].ToString();
                 string lastThreatDate = row["last_threat_alert_date"].ToString();
                 string OS = row["os_platform"].ToString();
-                num++;
+                clientCount++;
                 if (productName != "")
                 {
                     // The OS is appended so the same product on different platforms becomes
@@ -404,11 +404,11 @@ namespace EPPeset
                     productName = productName + " (" + OS + ")";
                     // Product table
                     string sql = @"INSERT INTO esetProduct(name,psaServiceID) values (@0,'')";
-                    SQLiteCommand InsertServerStmt2 = new SQLiteCommand(sql, Util.dbOpen());
-                    InsertServerStmt2.addParams(productName);
+                    SQLiteCommand InsertProductStmt = new SQLiteCommand(sql, Util.dbOpen());
+                    InsertProductStmt.addParams(productName);
                     try
                     {
-                        InsertServerStmt2.ExecuteNonQuery();
+                        InsertProductStmt.ExecuteNonQuery();
                     }
                     catch { }  // coding here to suppress duplicates, not required
 
@@ -425,7 +425,7 @@ namespace EPPeset
             }
             // The placeholders are reordered: the name goes to {0} but is printed second. The
             // lookup throws if Groups did not record this group.
-            Util.logToGUI(string.Format("  Group {1} ({0}) - {2} client(s)", Group_ID_Name[FQDN + "|" + groupID], groupID , num));
+            Util.logToGUI(string.Format("  Group {1} ({0}) - {2} client(s)", Group_ID_Name[FQDN + "|" + groupID], groupID , clientCount));
         }
 
         /// <summary>
@@ -445,14 +445,13 @@ namespace EPPeset
         public static G1_Server v5Connect(string FQDN, string port, string Username, string Password, string domainCreds)
         {
             // Only the exact upper-case "TRUE" enables domain credentials.
-            bool flag = domainCreds == "TRUE";
+            bool useDomainCreds = domainCreds == "TRUE";
             try
             {
                 // A port that is not a 0–65535 number is caught here and returns null like any
                 // connect failure.
                 ushort PORT = ushort.Parse(port);
-                G1_Server g = new G1_Server(FQDN , PORT , Username , Password , flag , false);
-                return g;
+                return new G1_Server(FQDN , PORT , Username , Password , useDomainCreds , false);
             }
             catch (Exception err)
             {
@@ -470,8 +469,8 @@ namespace EPPeset
                 Util.Dbg("Bad port " + port + " for server " + FQDN);
                 return false;
             }
-            bool flag = domainCreds == "TRUE";
-            G2_Server.Connection connection = G2_Server.Connect(FQDN , PORT , Username , Password , flag );
+            bool useDomainCreds = domainCreds == "TRUE";
+            G2_Server.Connection connection = G2_Server.Connect(FQDN , PORT , Username , Password , useDomainCreds );
             if (connection == G2_Server.Connection.SUCCEEDED)
             {
                 return true;
